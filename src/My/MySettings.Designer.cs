@@ -59,3 +59,18 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
 
     private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
 }
+
+[global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Runtime.CompilerServices.CompilerGenerated()]
+internal static class MySettingsProperty
+{
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+    internal static MySettings Settings
+    {
+        get
+        {
+            return MySettings.Default;
+        }
+    }
+}
