@@ -25,8 +25,7 @@ sealed class ETABS
         // reassigned above.
         int ret = mySapModelE.View.RefreshView(0, true);
 
-        // The message appears unless RefreshView returns -1.
-        if (~ret != 0) Interaction.MsgBox("Success Attaching to " + mySapModelE.GetModelFilename(false));
+        if (ret == 0) Interaction.MsgBox("Success Attaching to " + mySapModelE.GetModelFilename(false));
     }
 
     public static void addLoadPattern()
@@ -51,10 +50,9 @@ sealed class ETABS
             Interaction.MsgBox(ex2.Message);
             ProjectData.ClearProjectError();
         }
-        // ~ret is zero only when ret is -1, so this branch runs for any other return value. If
-        // CreateObject or ApplicationStart throws, ret keeps its initial -1 and the success branch
-        // is skipped.
-        if (~ret != 0)
+        // If CreateObject or ApplicationStart throws, ret keeps its initial -1 and the success
+        // branch is skipped.
+        if (ret == 0)
         {
             mySapModelE = myETABSObjectE.SapModel;
 

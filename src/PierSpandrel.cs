@@ -1049,10 +1049,10 @@ namespace PierSpandrelLabel
                     else
                     {
                         var ChangedString = TextBox13.Text;
-                        // A failure to define the label counts as an error, alongside the failures
-                        // when assigning it.
+                        // Only the assignment results below set Errorflag, so an already defined
+                        // label still succeeds.
                         lRET = ETABS.mySapModelE.SpandrelLabel.SetSpandrel(ChangedString + Conversions.ToString(localStart), false);
-                        var Errorflag = lRET != 0;
+                        var Errorflag = false;
                         for (int i = 0, cnt = myTable.Rows.Count - 1; i <= cnt; i++)
                             Errorflag = Errorflag | ETABS.mySapModelE.AreaObj.SetSpandrel(Conversions.ToString(myTable.Rows[i]["UniqueName"]), ChangedString + Conversions.ToString(localStart), eItemType.Objects) != 0;
                         if (Errorflag)
