@@ -19,10 +19,8 @@ sealed class ETABS
         mySapModelE = myETABSObjectE.SapModel;
 
         cHelper helper = new Helper();
-        myETABSObjectE = helper.CreateObjectProgID("CSI.ETABS.API.ETABSObject");
+        myETABSObjectE = helper.GetObject("CSI.ETABS.API.ETABSObject");
 
-        // mySapModelE was read from the instance returned by GetObject, before myETABSObjectE was
-        // reassigned above.
         int ret = mySapModelE.View.RefreshView(0, true);
 
         if (ret == 0) Interaction.MsgBox("Success Attaching to " + mySapModelE.GetModelFilename(false));

@@ -812,17 +812,16 @@ namespace PierSpandrelLabel
                     }
                     else
                     {
-                        // Both boxes already parsed as uint above. Conversions.ToInteger still
-                        // throws for a value above int.MaxValue.
-                        int intSpandrelStart = Conversions.ToInteger(TextBox1.Text);
-                        int intSpandrelEnd = Conversions.ToInteger(TextBox2.Text);
+                        // Both boxes already parsed as uint above, and a long holds every uint.
+                        long intSpandrelStart = Conversions.ToLong(TextBox1.Text);
+                        long intSpandrelEnd = Conversions.ToLong(TextBox2.Text);
                         string prefix = TextBox3.Text;
                         var SLabels = new List<string>();
                         bool AddErrorflag = false;
                         // Every label in the range is defined, even when fewer shells are
                         // selected. Extra definitions stay unassigned until one of the delete
                         // buttons removes them.
-                        for (int i = intSpandrelStart, loopTo1 = intSpandrelEnd; i <= loopTo1; i++)
+                        for (long i = intSpandrelStart, loopTo1 = intSpandrelEnd; i <= loopTo1; i++)
                         {
                             // Failures are OR-ed so the loop still tries every label, and one
                             // message reports them all.
@@ -854,8 +853,8 @@ namespace PierSpandrelLabel
             }
         }
         /// <summary>
-        /// Tries to delete each spandrel definition the model lists. A failure does not stop the
-        /// loop, and one message covers all failures.
+        /// Tries to delete each spandrel definition the model lists that no object has. A failure
+        /// does not stop the loop, and one message covers all failures.
         /// </summary>
         private void Button3_Click(object sender, EventArgs e)
         {
@@ -864,7 +863,8 @@ namespace PierSpandrelLabel
             bool[] LabelAssigned = null;
             var Errorflag = ETABS.mySapModelE.SpandrelLabel.GetNameList(ref NumberNames, ref MyName, ref LabelAssigned) != 0;
             for (int i = 0, loopTo = NumberNames - 1; i <= loopTo; i++)
-                Errorflag = Errorflag | ETABS.mySapModelE.SpandrelLabel.Delete(MyName[i]) != 0;
+                if (!LabelAssigned[i])
+                    Errorflag = Errorflag | ETABS.mySapModelE.SpandrelLabel.Delete(MyName[i]) != 0;
             if (Errorflag)
             {
                 MsgBox("Error Deleting some Spandrel Labels", MsgBoxStyle.OkOnly);
@@ -878,13 +878,13 @@ namespace PierSpandrelLabel
         private void TextBox_TextChanged(object sender, EventArgs e)
         {
             string strTxt = Conversions.ToString(NewLateBinding.LateGet(sender, null, "text", new object[] {}, null, null, null));
-            int intTxt;
+            long intTxt;
             var Test = uint.TryParse(strTxt, out uint localIntTxt);
-            // When the parse fails, localIntTxt is 0. In this checked block, a parsed value above
-            // int.MaxValue throws OverflowException on the cast.
+            // When the parse fails, localIntTxt is 0. A long holds every uint, so the cast in this
+            // checked block can't overflow.
             checked
             {
-                intTxt = (int)localIntTxt;
+                intTxt = (long)localIntTxt;
 
                 if (!Test)
                 {
@@ -895,7 +895,8 @@ namespace PierSpandrelLabel
         }
 
         /// <summary>
-        /// Same pattern as Button3_Click, for pier definitions.
+        /// Tries to delete each pier definition. The pier list has no assignment flags, so a label
+        /// that an object has fails to delete and is reported.
         /// </summary>
         private void Button4_Click(object sender, EventArgs e)
         {
@@ -958,13 +959,13 @@ namespace PierSpandrelLabel
                     }
                     else
                     {
-                        int intPierStart = Conversions.ToInteger(TextBox5.Text);
-                        int intPierEnd = Conversions.ToInteger(TextBox6.Text);
+                        long intPierStart = Conversions.ToLong(TextBox5.Text);
+                        long intPierEnd = Conversions.ToLong(TextBox6.Text);
                         string prefix = TextBox4.Text;
                         var PLabels = new List<string>();
                         // Unlike the spandrel path, results from SetPier are not checked here.
                         // Only the assignments below set Errorflag.
-                        for (int i = intPierStart, loopTo1 = intPierEnd; i <= loopTo1; i++)
+                        for (long i = intPierStart, loopTo1 = intPierEnd; i <= loopTo1; i++)
                         {
                             lRET = ETABS.mySapModelE.PierLabel.SetPier(prefix + Conversions.ToString(i));
                             PLabels.Add(prefix + Conversions.ToString(i));
@@ -1189,11 +1190,11 @@ namespace PierSpandrelLabel
                     }
                     else
                     {
-                        int intPierStart = Conversions.ToInteger(TextBox14.Text);
-                        int intPierEnd = Conversions.ToInteger(TextBox11.Text);
+                        long intPierStart = Conversions.ToLong(TextBox14.Text);
+                        long intPierEnd = Conversions.ToLong(TextBox11.Text);
                         string prefix = TextBox10.Text;
                         var PLabels = new List<string>();
-                        for (int i = intPierStart, loopTo1 = intPierEnd; i <= loopTo1; i++)
+                        for (long i = intPierStart, loopTo1 = intPierEnd; i <= loopTo1; i++)
                         {
                             lRET = ETABS.mySapModelE.PierLabel.SetPier(prefix + Conversions.ToString(i));
                             PLabels.Add(prefix + Conversions.ToString(i));

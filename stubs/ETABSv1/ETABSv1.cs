@@ -16,25 +16,28 @@ public enum eLoadPatternType { Quake }
 public interface cHelper
 {
     cOAPI CreateObject(string fullPath);
-    cOAPI CreateObjectProgID(string progID);
+    cOAPI GetObject(string typeName);
 }
 
-/// <summary>Gives a new stand-in ETABS, whatever the path or ProgID.</summary>
+/// <summary>Gives a new stand-in ETABS, whatever the path, or the one last started.</summary>
 public class Helper : cHelper
 {
     public cOAPI CreateObject(string fullPath) => new cOAPI();
 
-    public cOAPI CreateObjectProgID(string progID) => new cOAPI();
+    public cOAPI GetObject(string typeName) => cOAPI.Running ?? throw new InvalidOperationException("No ETABS is running");
 }
 
 public class cOAPI
 {
+    internal static cOAPI Running;
+
     public cSapModel SapModel { get; } = new cSapModel();
 
     /// <summary>Reads the model from the file that ETABS_MODEL names (none: an empty model).</summary>
     public int ApplicationStart()
     {
         string path = Environment.GetEnvironmentVariable("ETABS_MODEL");
+        Running = this;
         if (string.IsNullOrEmpty(path)) return 0;
         try
         {

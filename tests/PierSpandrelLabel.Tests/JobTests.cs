@@ -58,7 +58,7 @@ public class JobTests
         using var etabs = new Driver(Model);
         etabs.Click(etabs.Form.Button1);
         Assert.Equal(["S1", "S2", "S3", "S4", "S5"], etabs.Spandrels());
-        Assert.Equal(["Error Deleting some Spandrel Labels"], etabs.Click(etabs.Form.Button3));
+        Assert.Empty(etabs.Click(etabs.Form.Button3));
         Assert.Equal(["S1", "S2", "S3"], etabs.Spandrels());
     }
 
