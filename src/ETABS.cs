@@ -44,8 +44,7 @@ sealed class ETABS
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
-            Interaction.MsgBox(ex2.Message);
+            Interaction.MsgBox(ex.Message);
             ProjectData.ClearProjectError();
         }
         // If CreateObject or ApplicationStart throws, ret keeps its initial -1 and the success
