@@ -878,19 +878,11 @@ namespace PierSpandrelLabel
         private void TextBox_TextChanged(object sender, EventArgs e)
         {
             string strTxt = Conversions.ToString(NewLateBinding.LateGet(sender, null, "text", new object[] {}, null, null, null));
-            long intTxt;
-            var Test = uint.TryParse(strTxt, out uint localIntTxt);
-            // When the parse fails, localIntTxt is 0. A long holds every uint, so the cast in this
-            // checked block can't overflow.
-            checked
+            var Test = uint.TryParse(strTxt, out _);
+            if (!Test)
             {
-                intTxt = (long)localIntTxt;
-
-                if (!Test)
-                {
-                    Interaction.Beep();
-                    MsgBox("Enter a Whole Number", MsgBoxStyle.OkOnly);
-                }
+                Interaction.Beep();
+                MsgBox("Enter a Whole Number", MsgBoxStyle.OkOnly);
             }
         }
 
